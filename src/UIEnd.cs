@@ -48,8 +48,8 @@ public class UIEnd : MonoBehaviour
 		Destroy(this.gameObject);
 		
 		if (isHappy)
-			SingletonMonoBehaviour<GameMain>.ins.NextLevel();
+			GameMain.ins.NextLevel();
 		else
-			SingletonMonoBehaviour<GameMain>.ins.RestartGame();
+			GameMain.ins.RestartGame();
     }
 }
